@@ -273,6 +273,38 @@ namespace SKYPEAPILib
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern App2App OpenApplication([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ApplicationName);
         #endregion
+        #region Events
+        /// <summary>
+        /// The events of _IAccessEvents_Event. The runtime joins a handler added here to the client
+        /// through _IAccessEvents_EventProvider.
+        /// </summary>
+        public virtual extern event _IAccessEvents_BinaryTransferErrorEventHandler BinaryTransferError;
+        public virtual extern event _IAccessEvents_BinaryTransferEndEventHandler BinaryTransferEnd;
+        public virtual extern event _IAccessEvents_BinaryTransferDataEventHandler BinaryTransferData;
+        public virtual extern event _IAccessEvents_BinaryTransferStartEventHandler BinaryTransferStart;
+        public virtual extern event _IAccessEvents_ContactFocusedEventHandler ContactFocused;
+        public virtual extern event _IAccessEvents_AppStreamClosedEventHandler AppStreamClosed;
+        public virtual extern event _IAccessEvents_AppDatagramReceivedEventHandler AppDatagramReceived;
+        public virtual extern event _IAccessEvents_AppDataReceivedEventHandler AppDataReceived;
+        public virtual extern event _IAccessEvents_AppStreamOpenedEventHandler AppStreamOpened;
+        public virtual extern event _IAccessEvents_AppConnectingEventHandler AppConnecting;
+        public virtual extern event _IAccessEvents_IncomingDTMFEventHandler IncomingDTMF;
+        public virtual extern event _IAccessEvents_ChatMessageSentEventHandler ChatMessageSent;
+        public virtual extern event _IAccessEvents_ChatMessageReceivedEventHandler ChatMessageReceived;
+        public virtual extern event _IAccessEvents_OnlineStatusChangedEventHandler OnlineStatusChanged;
+        public virtual extern event _IAccessEvents_ErrorEventHandler Error;
+        public virtual extern event _IAccessEvents_IMHistoryChangedEventHandler IMHistoryChanged;
+        public virtual extern event _IAccessEvents_CallHistoryChangedEventHandler CallHistoryChanged;
+        public virtual extern event _IAccessEvents_APIStatusChangedEventHandler APIStatusChanged;
+        public virtual extern event _IAccessEvents_MessageSentEventHandler MessageSent;
+        public virtual extern event _IAccessEvents_MessageReceivedEventHandler MessageReceived;
+        public virtual extern event _IAccessEvents_ConnectionStatusChangedEventHandler ConnectionStatusChanged;
+        public virtual extern event _IAccessEvents_MuteChangedEventHandler MuteChanged;
+        public virtual extern event _IAccessEvents_UserStatusChangedEventHandler UserStatusChanged;
+        public virtual extern event _IAccessEvents_CommandEventHandler Command;
+        public virtual extern event _IAccessEvents_CallStatusChangedEventHandler CallStatusChanged;
+        public virtual extern event _IAccessEvents_ResultEventHandler Result;
+        #endregion
     }
 
     /// <summary>

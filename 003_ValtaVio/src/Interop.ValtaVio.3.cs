@@ -4,75 +4,59 @@ using System.Runtime.InteropServices;
 
 namespace ValtaVio {
     /// <summary>
-    /// TypeLibType(16) marks the delegate as hidden in the type library. ComVisible(false) keeps it
-    /// off the COM side, since it only carries events from the control to .NET handlers.
+    /// ComVisible(false) keeps the delegate off the COM side, since it only carries events from the
+    /// control to .NET handlers.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void ICydetecSIPControlEvents_OnNotifyLineStateEventHandler([In] int LineID, [In] int ProxyID, [In] ESIPConnectionState ConnectionState, [In] bool PopToTop);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void ICydetecSIPControlEvents_OnNotifyMWIInformationEventHandler([In] int ProxyID, [In] int NewMessageCount, [In] int OldMessageCount, [In] bool HasUrgent, [In] int UrgentNewMessageCount, [In] int rgentOldMessageCount);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void ICydetecSIPControlEvents_OnNotifyNATModeEventHandler([In] bool DiscoveringNAT, [In] ENATMode NATMode);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void ICydetecSIPControlEvents_OnNotifyOffHookEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void ICydetecSIPControlEvents_OnNotifyOnHookEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void ICydetecSIPControlEvents_OnNotifyProtocolShutdownOkEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void ICydetecSIPControlEvents_OnNotifyRegisterEventHandler([In] ERegistration Registered);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void ICydetecSIPControlEvents_OnNotifyRegisterForProxyIDEventHandler([In] int ProxyID, [In] ERegistration Registered);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void ICydetecSIPControlEvents_OnNotifyRequestAudioTuningWizardEventHandler();
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void ICydetecSIPControlEvents_OnNotifyRequestLineSelectEventHandler([In] int LineID, [In] bool RequestFromRemoteControl);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void ICydetecSIPControlEvents_OnNotifyRequestProvisioningDialogEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void ICydetecSIPControlEvents_OnNotifyRequestSettingsDialogEventHandler();
 
     /// <summary>
     /// The two strings arrive as BSTRs, which the marshaller turns into managed strings for the
     /// handler.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void ICydetecSIPControlEvents_OnNotifySecureModeEventHandler([In] int LineID, [In] ESecureMode SecureMode, [In, MarshalAs(UnmanagedType.BStr)] string RemoteXCipherUserAtHost, [In, MarshalAs(UnmanagedType.BStr)] string szSecureFailure);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void ICydetecSIPControlEvents_OnNotifyTuningWizardStateEventHandler([In] bool TuningWizardOpen);
 
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void ICydetecSIPControlEvents_OnNotifyUsingCodecEventHandler([In] int LineID, [In] int CodecMagicNumber);
 
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void ICydetecSIPControlEvents_OnNotifyXTunnelsEventHandler([In] EXTunnelsConnect XTunnels);
 
     // CydetecSIPControlClass
@@ -191,5 +175,37 @@ namespace ValtaVio {
         [DispId(232)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RequestShowTuningWizard([In] bool ShowTuningWizard);
+        /// <summary>
+        /// The events of ICydetecSIPControlEvents_Event. The runtime joins a handler added here to
+        /// the control through ICydetecSIPControlEvents_EventProvider.
+        /// </summary>
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyLineStateEventHandler OnNotifyLineState;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyLineMessageEventHandler OnNotifyLineMessage;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyLineHungUpEventHandler OnNotifyLineHungUp;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyRequestLineSelectEventHandler OnNotifyRequestLineSelect;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyLineCallerIDEventHandler OnNotifyLineCallerID;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyUsingCodecEventHandler OnNotifyUsingCodec;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyRequestSettingsDialogEventHandler OnNotifyRequestSettingsDialog;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyRequestProvisioningDialogEventHandler OnNotifyRequestProvisioningDialog;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyAddDiagnosticInformationEventHandler OnNotifyAddDiagnosticInformation;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyProtocolShutdownOkEventHandler OnNotifyProtocolShutdownOk;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyRegisterEventHandler OnNotifyRegister;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyLevelsEventHandler OnNotifyLevels;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyEnableConferencingEventHandler OnNotifyEnableConferencing;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyEnableConferencingForLineEventHandler OnNotifyEnableConferencingForLine;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifySecureModeEventHandler OnNotifySecureMode;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyAudioStateEventHandler OnNotifyAudioState;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyConnectedEventHandler OnNotifyConnected;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyCallRequestedEventHandler OnNotifyCallRequested;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyRegisterForProxyIDEventHandler OnNotifyRegisterForProxyID;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyLineInFocusEventHandler OnNotifyLineInFocus;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyXTunnelsEventHandler OnNotifyXTunnels;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyNATModeEventHandler OnNotifyNATMode;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyCalibrateAudioCompleteEventHandler OnNotifyCalibrateAudioComplete;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyOffHookEventHandler OnNotifyOffHook;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyOnHookEventHandler OnNotifyOnHook;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyRequestAudioTuningWizardEventHandler OnNotifyRequestAudioTuningWizard;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyMWIInformationEventHandler OnNotifyMWIInformation;
+        public virtual extern event ICydetecSIPControlEvents_OnNotifyTuningWizardStateEventHandler OnNotifyTuningWizardState;
     }
 }

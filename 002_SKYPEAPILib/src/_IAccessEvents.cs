@@ -1,0 +1,185 @@
+namespace SKYPEAPILib
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Event (source) interface the client calls back into. Its Guid is the one
+    /// _IAccessEvents_EventProvider asks the connection-point container for, and the argument lists
+    /// are those _IAccessEvents_SinkHelper implements.
+    /// </summary>
+    [ComImport, TypeLibType((short) 0x1000), Guid("A16E4F51-4143-4DB4-8D7C-C7B55A716D5A"), InterfaceType((short) 2)]
+    public interface _IAccessEvents
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void BinaryTransferError(string a, string b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void BinaryTransferEnd(string a, ref Array b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void BinaryTransferData(string a, int b, int c);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void BinaryTransferStart(string a, int b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ContactFocused(User a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void AppStreamClosed(App2App a, App2AppStream b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void AppDatagramReceived(App2AppStream a, string b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void AppDataReceived(App2AppStream a, string b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void AppStreamOpened(App2App a, App2AppStream b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void AppConnecting(App2App a, UserCollection b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void IncomingDTMF(Call a, string b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ChatMessageSent(ChatMessage a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ChatMessageReceived(ChatMessage a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnlineStatusChanged(User a, SkypeOnlineStatus b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Error(int a, string b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void IMHistoryChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void CallHistoryChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void APIStatusChanged(SkypeAPIAttachmentStatus a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void MessageSent(Message a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void MessageReceived(Message a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ConnectionStatusChanged(SkypeConnectionStatus a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void MuteChanged(bool a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void UserStatusChanged(SkypeOnlineStatus a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Command(string a);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void CallStatusChanged(Call a, SkypeCallProgress b);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Result(string a);
+    }
+
+    /// <summary>
+    /// One delegate per _IAccessEvents method, with the same arguments in the same order.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_BinaryTransferErrorEventHandler(string a, string b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_BinaryTransferEndEventHandler(string a, ref Array b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_BinaryTransferDataEventHandler(string a, int b, int c);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_BinaryTransferStartEventHandler(string a, int b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_ContactFocusedEventHandler(User a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_AppStreamClosedEventHandler(App2App a, App2AppStream b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_AppDatagramReceivedEventHandler(App2AppStream a, string b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_AppDataReceivedEventHandler(App2AppStream a, string b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_AppStreamOpenedEventHandler(App2App a, App2AppStream b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_AppConnectingEventHandler(App2App a, UserCollection b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_IncomingDTMFEventHandler(Call a, string b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_ChatMessageSentEventHandler(ChatMessage a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_ChatMessageReceivedEventHandler(ChatMessage a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_OnlineStatusChangedEventHandler(User a, SkypeOnlineStatus b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_ErrorEventHandler(int a, string b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_IMHistoryChangedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_CallHistoryChangedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_APIStatusChangedEventHandler(SkypeAPIAttachmentStatus a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_MessageSentEventHandler(Message a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_MessageReceivedEventHandler(Message a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_ConnectionStatusChangedEventHandler(SkypeConnectionStatus a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_MuteChangedEventHandler(bool a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_UserStatusChangedEventHandler(SkypeOnlineStatus a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_CommandEventHandler(string a);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_CallStatusChangedEventHandler(Call a, SkypeCallProgress b);
+
+    [ComVisible(false)]
+    public delegate void _IAccessEvents_ResultEventHandler(string a);
+
+    /// <summary>
+    /// .NET events for the client's notifications, one per _IAccessEvents method. Adding a handler
+    /// on a COM object goes through the provider named here, which advises a sink on the object's
+    /// connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_IAccessEvents), typeof(_IAccessEvents_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    public interface _IAccessEvents_Event
+    {
+        event _IAccessEvents_BinaryTransferErrorEventHandler BinaryTransferError;
+        event _IAccessEvents_BinaryTransferEndEventHandler BinaryTransferEnd;
+        event _IAccessEvents_BinaryTransferDataEventHandler BinaryTransferData;
+        event _IAccessEvents_BinaryTransferStartEventHandler BinaryTransferStart;
+        event _IAccessEvents_ContactFocusedEventHandler ContactFocused;
+        event _IAccessEvents_AppStreamClosedEventHandler AppStreamClosed;
+        event _IAccessEvents_AppDatagramReceivedEventHandler AppDatagramReceived;
+        event _IAccessEvents_AppDataReceivedEventHandler AppDataReceived;
+        event _IAccessEvents_AppStreamOpenedEventHandler AppStreamOpened;
+        event _IAccessEvents_AppConnectingEventHandler AppConnecting;
+        event _IAccessEvents_IncomingDTMFEventHandler IncomingDTMF;
+        event _IAccessEvents_ChatMessageSentEventHandler ChatMessageSent;
+        event _IAccessEvents_ChatMessageReceivedEventHandler ChatMessageReceived;
+        event _IAccessEvents_OnlineStatusChangedEventHandler OnlineStatusChanged;
+        event _IAccessEvents_ErrorEventHandler Error;
+        event _IAccessEvents_IMHistoryChangedEventHandler IMHistoryChanged;
+        event _IAccessEvents_CallHistoryChangedEventHandler CallHistoryChanged;
+        event _IAccessEvents_APIStatusChangedEventHandler APIStatusChanged;
+        event _IAccessEvents_MessageSentEventHandler MessageSent;
+        event _IAccessEvents_MessageReceivedEventHandler MessageReceived;
+        event _IAccessEvents_ConnectionStatusChangedEventHandler ConnectionStatusChanged;
+        event _IAccessEvents_MuteChangedEventHandler MuteChanged;
+        event _IAccessEvents_UserStatusChangedEventHandler UserStatusChanged;
+        event _IAccessEvents_CommandEventHandler Command;
+        event _IAccessEvents_CallStatusChangedEventHandler CallStatusChanged;
+        event _IAccessEvents_ResultEventHandler Result;
+    }
+}

@@ -47,13 +47,13 @@ namespace Stubs
             this.eventInterface = eventInterface.GUID;
         }
 
-        protected void Keep(string name, params object[] arguments)
+        protected internal void Keep(string name, params object[] arguments)
         {
             Requests.Add(new Request(name, arguments));
         }
 
         /// <summary>Calls notify on every advised sink, as the server's event interface T.</summary>
-        protected void Notify<T>(Action<T> notify)
+        protected internal void Notify<T>(Action<T> notify)
         {
             foreach (T sink in sinks.OrderBy(pair => pair.Key).Select(pair => pair.Value).ToList())
             {

@@ -23,6 +23,16 @@ namespace Stubs
         {
         }
 
+        /// <summary>An unknown id is refused as the client refuses it, with a COMException.</summary>
+        static T Known<T>(T item, string what) where T : class
+        {
+            if (item == null)
+            {
+                throw new COMException("No " + what, E_INVALIDARG);
+            }
+            return item;
+        }
+
         internal void Raise(Action<_IAccessEvents> notify)
         {
             Notify(notify);
@@ -93,12 +103,7 @@ namespace Stubs
         public Call GetCall(int CallID)
         {
             Keep(nameof(GetCall), CallID);
-            var call = calls.FirstOrDefault(c => c.ID == CallID);
-            if (call == null)
-            {
-                throw new COMException("No call " + CallID, E_INVALIDARG);
-            }
-            return call;
+            return Known(calls.FirstOrDefault(c => c.ID == CallID), "call " + CallID);
         }
 
         public CallCollection GetCallList()
@@ -132,12 +137,7 @@ namespace Stubs
         public Message GetMessageA(int MessageID)
         {
             Keep(nameof(GetMessageA), MessageID);
-            var message = messages.FirstOrDefault(m => m.ID == MessageID);
-            if (message == null)
-            {
-                throw new COMException("No message " + MessageID, E_INVALIDARG);
-            }
-            return message;
+            return Known(messages.FirstOrDefault(m => m.ID == MessageID), "message " + MessageID);
         }
 
         public MessageCollection GetMessageList()
@@ -184,12 +184,7 @@ namespace Stubs
         public ChatMessage GetChatMessage(int ID)
         {
             Keep(nameof(GetChatMessage), ID);
-            var message = chats.Values.SelectMany(c => c.Messages).FirstOrDefault(m => m.ID == ID);
-            if (message == null)
-            {
-                throw new COMException("No chat message " + ID, E_INVALIDARG);
-            }
-            return message;
+            return Known(chats.Values.SelectMany(c => c.Messages).FirstOrDefault(m => m.ID == ID), "chat message " + ID);
         }
 
         public void ClearChatHistory()

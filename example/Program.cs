@@ -2,7 +2,7 @@
 // the engine's notifications to ICydetecSIPControlEvents_Event and to an AxCydetecSIPControl, and
 // the client's to _IAccessEvents_Event, prints each one, and drives both through their request
 // interfaces.
-// Usage: xvfb-run -a dotnet run --project example -- sip:bob@example.org echo123 "Hello there"
+// Usage: xvfb-run -a -s -noreset dotnet run --project example -- sip:bob@example.org echo123 "Hello there"
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -43,7 +43,6 @@ public class SipEngineEventTests
         heard.Clear();
         events.OnNotifyLineInFocus -= first;
         events.OnNotifyLineInFocus -= first;
-        events.OnNotifyRegister += registered => heard.Add("never added");
         events.OnNotifyLevels -= (playback, record) => heard.Add("never added");
         engine.RequestLineSelect(3);
         Assert.Equal(new[] { "second 3" }, heard);

@@ -72,16 +72,7 @@ static class Program
 
         events.OnNotifyRegister -= onRegister;
         events.OnNotifyLineState -= onLineState;
-        try
-        {
-            events.OnNotifyProtocolShutdownOk -= onShutdown;
-        }
-        catch (ArgumentException)
-        {
-            // Removing the last handler releases the connection point with
-            // Marshal.ReleaseComObject, which Mono refuses for the stand-in's managed object; its
-            // sink is already unadvised by then.
-        }
+        RemoveLastHandler(() => events.OnNotifyProtocolShutdownOk -= onShutdown);
         Console.WriteLine("handlers removed; the engine kept " + engine.Requests.Count + " requests");
     }
 
@@ -137,14 +128,23 @@ static class Program
         events.ChatMessageSent -= onChatMessageSent;
         events.AppConnecting -= onAppConnecting;
         events.AppStreamOpened -= onAppStreamOpened;
+        RemoveLastHandler(() => events.AppDataReceived -= onAppDataReceived);
+        Console.WriteLine("handlers removed; the client kept " + client.Requests.Count + " requests");
+    }
+
+    /// <summary>
+    /// Removing a provider's last handler releases its connection point with
+    /// Marshal.ReleaseComObject, which Mono refuses for the stand-in's managed object; the sink is
+    /// already unadvised by then.
+    /// </summary>
+    static void RemoveLastHandler(Action remove)
+    {
         try
         {
-            events.AppDataReceived -= onAppDataReceived;
+            remove();
         }
         catch (ArgumentException)
         {
-            // The last handler's removal ends in Marshal.ReleaseComObject, as above.
         }
-        Console.WriteLine("handlers removed; the client kept " + client.Requests.Count + " requests");
     }
 }

@@ -56,6 +56,7 @@ public class MessengerEventTests
     {
         _IAccessEvents_CommandEventHandler first = command => heard.Add("first " + command);
         _IAccessEvents_CommandEventHandler second = command => heard.Add("second " + command);
+        events.Command -= first;
         events.Command += first;
         events.Command += first;
         events.Command += second;

@@ -32,6 +32,7 @@ public class SipEngineEventTests
     {
         ICydetecSIPControlEvents_OnNotifyLineInFocusEventHandler first = line => heard.Add("first " + line);
         ICydetecSIPControlEvents_OnNotifyLineInFocusEventHandler second = line => heard.Add("second " + line);
+        events.OnNotifyLineInFocus -= first;
         events.OnNotifyLineInFocus += first;
         events.OnNotifyLineInFocus += first;
         events.OnNotifyLineInFocus += second;

@@ -29,8 +29,8 @@ namespace SKYPEAPILib
 
 		public void Dispose()
 		{
-			// Runs the finalization logic now, then SuppressFinalize keeps the garbage collector
-			// from running it a second time.
+			// Runs the release logic now. Finalize is a plain method here, not a finalizer, so the
+			// garbage collector never runs it itself.
 			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
@@ -104,9 +104,10 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				// The loop bound is the count from before removal. It stays in range only because
-				// the loop breaks right after RemoveAt.
+				// the loop breaks right after RemoveAt. A null list, before the first add or after
+				// the last helper went, counts as empty.
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -183,7 +184,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -243,7 +244,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -302,7 +303,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -361,7 +362,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -420,7 +421,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -479,7 +480,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -538,7 +539,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -597,7 +598,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -656,7 +657,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -715,7 +716,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -774,7 +775,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -833,7 +834,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -892,7 +893,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -951,7 +952,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1010,7 +1011,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1069,7 +1070,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1128,7 +1129,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1187,7 +1188,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1246,7 +1247,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1305,7 +1306,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1364,7 +1365,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1423,7 +1424,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1482,7 +1483,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1541,7 +1542,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
@@ -1600,7 +1601,7 @@ namespace SKYPEAPILib
 			Monitor.Enter(this);
 			try
 			{
-				int nEventHelpersCount = m_aEventSinkHelpers.Count;
+				int nEventHelpersCount = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int nIndex = 0; nIndex < nEventHelpersCount; ++nIndex)
 				{
 					_IAccessEvents_SinkHelper oSinkHelper = (_IAccessEvents_SinkHelper)m_aEventSinkHelpers[nIndex];

@@ -91,8 +91,9 @@ namespace ValtaVio
             try
             {
                 // The count is read before any removal. A value of 1 at the check below therefore
-                // means the list is about to become empty.
-                int eventCount = m_aEventSinkHelpers.Count;
+                // means the list is about to become empty. A null list, before the first add or
+                // after the last sink went, counts as empty.
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 // Guards the do-while, which would otherwise read index 0 of an empty list.
                 if (eventCount > 0)
@@ -179,7 +180,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -244,7 +245,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -309,7 +310,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -374,7 +375,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -438,7 +439,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -502,7 +503,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -565,7 +566,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -628,7 +629,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -693,7 +694,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -757,7 +758,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -820,7 +821,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -885,7 +886,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -948,7 +949,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1013,7 +1014,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1077,7 +1078,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1141,7 +1142,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1205,7 +1206,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1268,7 +1269,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1332,7 +1333,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1396,7 +1397,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1459,7 +1460,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1522,7 +1523,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1585,7 +1586,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1649,7 +1650,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1713,7 +1714,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1776,7 +1777,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1840,7 +1841,7 @@ namespace ValtaVio
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (eventCount > 0)
                 {
@@ -1880,8 +1881,8 @@ namespace ValtaVio
         }
 
         /// <summary>
-        /// Runs Finalize directly, then suppresses finalization so the runtime does not call it a
-        /// second time for this object.
+        /// Runs Finalize directly, then suppresses finalization. Finalize is a plain method here,
+        /// not a finalizer, so the runtime never calls it itself.
         /// </summary>
         public void Dispose()
         {

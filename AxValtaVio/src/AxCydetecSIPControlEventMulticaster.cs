@@ -4,20 +4,6 @@ namespace AxValtaVio
     using ValtaVio;
     
     /// <summary>
-    /// Carries the diagnostic text to handlers. The text is a public mutable field, stored exactly
-    /// as received, so null or empty text reaches handlers as is.
-    /// </summary>
-    public class ICydetecSIPControlEvents_OnNotifyAddDiagnosticInformationEvent
-{
-    public string text;
-
-    public ICydetecSIPControlEvents_OnNotifyAddDiagnosticInformationEvent(string text)
-	{
-		this.text = text;
-	}
-}
-
-    /// <summary>
     /// Implements the control's event interface and turns each notification into an event on the
     /// wrapper given to the constructor. Every method passes that wrapper as the sender, so
     /// handlers see the hosting control rather than this relay object. The methods are virtual, so

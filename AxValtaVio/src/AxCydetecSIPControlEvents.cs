@@ -351,6 +351,20 @@ namespace AxValtaVio
     }
     
     /// <summary>
+    /// Carries the diagnostic text to handlers. The text is a public mutable field, stored exactly
+    /// as received, so null or empty text reaches handlers as is.
+    /// </summary>
+    public class ICydetecSIPControlEvents_OnNotifyAddDiagnosticInformationEvent
+    {
+        public string text;
+
+        public ICydetecSIPControlEvents_OnNotifyAddDiagnosticInformationEvent(string text)
+        {
+            this.text = text;
+        }
+    }
+    
+    /// <summary>
     ///ICydetecSIPControlEvents_OnNotifyUsingCodecEvent
     ///</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AxImporter", "13.0.1.0")]

@@ -52,4 +52,60 @@ namespace ValtaVio
     /// </summary>
     [ComVisible(false)]
     public delegate void ICydetecSIPControlEvents_OnNotifyLineMessageEventHandler([In] int LineID, [In] ELineMessage LineMessage, [In, MarshalAs(UnmanagedType.BStr)] string Message);
+
+    /// <summary>
+    /// ComVisible(false) keeps the delegate off the COM side, since it only carries events from the
+    /// control to .NET handlers.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyLineStateEventHandler([In] int LineID, [In] int ProxyID, [In] ESIPConnectionState ConnectionState, [In] bool PopToTop);
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyMWIInformationEventHandler([In] int ProxyID, [In] int NewMessageCount, [In] int OldMessageCount, [In] bool HasUrgent, [In] int UrgentNewMessageCount, [In] int rgentOldMessageCount);
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyNATModeEventHandler([In] bool DiscoveringNAT, [In] ENATMode NATMode);
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyOffHookEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyOnHookEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyProtocolShutdownOkEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyRegisterEventHandler([In] ERegistration Registered);
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyRegisterForProxyIDEventHandler([In] int ProxyID, [In] ERegistration Registered);
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyRequestAudioTuningWizardEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyRequestLineSelectEventHandler([In] int LineID, [In] bool RequestFromRemoteControl);
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyRequestProvisioningDialogEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyRequestSettingsDialogEventHandler();
+
+    /// <summary>
+    /// The two strings arrive as BSTRs, which the marshaller turns into managed strings for the
+    /// handler.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifySecureModeEventHandler([In] int LineID, [In] ESecureMode SecureMode, [In, MarshalAs(UnmanagedType.BStr)] string RemoteXCipherUserAtHost, [In, MarshalAs(UnmanagedType.BStr)] string szSecureFailure);
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyTuningWizardStateEventHandler([In] bool TuningWizardOpen);
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyUsingCodecEventHandler([In] int LineID, [In] int CodecMagicNumber);
+
+    [ComVisible(false)]
+    public delegate void ICydetecSIPControlEvents_OnNotifyXTunnelsEventHandler([In] EXTunnelsConnect XTunnels);
 }

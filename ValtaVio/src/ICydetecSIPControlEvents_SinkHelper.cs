@@ -59,13 +59,13 @@ namespace ValtaVio {
             }
         }
         /// <summary>
-        /// The parameter order is fixed by the interface (new, old, urgent new, waiting flag,
-        /// urgent old, account). Pass the values straight through, because reordering them would
-        /// silently swap the counts.
+        /// The parameter order is fixed by the interface (proxy, new, old, urgent flag, urgent new,
+        /// urgent old). Pass the values straight through, because reordering them would silently
+        /// swap the counts.
         /// </summary>
-        public void OnNotifyMWIInformation(int newMessages, int oldMessages, int urgentNewMessages, bool messagesWaiting, int urgentOldMessages, int account) {
+        public void OnNotifyMWIInformation(int proxyId, int newMessageCount, int oldMessageCount, bool hasUrgent, int urgentNewMessageCount, int urgentOldMessageCount) {
             if ((this.m_OnNotifyMWIInformationDelegate != null)) {
-                this.m_OnNotifyMWIInformationDelegate(newMessages, oldMessages, urgentNewMessages, messagesWaiting, urgentOldMessages, account);
+                this.m_OnNotifyMWIInformationDelegate(proxyId, newMessageCount, oldMessageCount, hasUrgent, urgentNewMessageCount, urgentOldMessageCount);
                 return;
             }
         }
@@ -88,18 +88,18 @@ namespace ValtaVio {
             }
         }
         /// <summary>
-        /// result is the control's raw integer outcome. It is forwarded without being mapped to any
-        /// success or failure meaning.
+        /// silenceDetectionLevel is the level the calibration found. It is forwarded as the control's
+        /// raw integer.
         /// </summary>
-        public void OnNotifyCalibrateAudioComplete(int result) {
+        public void OnNotifyCalibrateAudioComplete(int silenceDetectionLevel) {
             if ((this.m_OnNotifyCalibrateAudioCompleteDelegate != null)) {
-                this.m_OnNotifyCalibrateAudioCompleteDelegate(result);
+                this.m_OnNotifyCalibrateAudioCompleteDelegate(silenceDetectionLevel);
                 return;
             }
         }
-        public void OnNotifyNATMode(bool enabled, ENATMode mode) {
+        public void OnNotifyNATMode(bool discoveringNat, ENATMode mode) {
             if ((this.m_OnNotifyNATModeDelegate != null)) {
-                this.m_OnNotifyNATModeDelegate(enabled, mode);
+                this.m_OnNotifyNATModeDelegate(discoveringNat, mode);
                 return;
             }
         }
@@ -126,12 +126,12 @@ namespace ValtaVio {
             }
         }
         /// <summary>
-        /// number and displayName come from COM as strings and can be null or empty. The sink
-        /// passes them through without any check.
+        /// sipUrl and callId come from COM as strings and can be null or empty. The sink passes
+        /// them through without any check.
         /// </summary>
-        public void OnNotifyCallRequested(int line, int callType, string number, string displayName) {
+        public void OnNotifyCallRequested(int line, int proxyId, string sipUrl, string callId) {
             if ((this.m_OnNotifyCallRequestedDelegate != null)) {
-                this.m_OnNotifyCallRequestedDelegate(line, callType, number, displayName);
+                this.m_OnNotifyCallRequestedDelegate(line, proxyId, sipUrl, callId);
                 return;
             }
         }
@@ -148,11 +148,11 @@ namespace ValtaVio {
             }
         }
         /// <summary>
-        /// description and details are forwarded unchanged, whether null or empty.
+        /// remoteXCipherUserAtHost and secureFailure are forwarded unchanged, whether null or empty.
         /// </summary>
-        public void OnNotifySecureMode(int line, ESecureMode mode, string description, string details) {
+        public void OnNotifySecureMode(int line, ESecureMode mode, string remoteXCipherUserAtHost, string secureFailure) {
             if ((this.m_OnNotifySecureModeDelegate != null)) {
-                this.m_OnNotifySecureModeDelegate(line, mode, description, details);
+                this.m_OnNotifySecureModeDelegate(line, mode, remoteXCipherUserAtHost, secureFailure);
                 return;
             }
         }
@@ -175,9 +175,9 @@ namespace ValtaVio {
         /// <summary>
         /// Both levels are forwarded as raw integers, and no range or clamping is applied here.
         /// </summary>
-        public void OnNotifyLevels(int inputLevel, int outputLevel) {
+        public void OnNotifyLevels(int playbackLevel, int recordLevel) {
             if ((this.m_OnNotifyLevelsDelegate != null)) {
-                this.m_OnNotifyLevelsDelegate(inputLevel, outputLevel);
+                this.m_OnNotifyLevelsDelegate(playbackLevel, recordLevel);
                 return;
             }
         }
@@ -229,18 +229,18 @@ namespace ValtaVio {
             }
         }
         /// <summary>
-        /// name, number and address are passed through unvalidated. Any of them may be null or
-        /// empty when the caller's identity is unknown.
+        /// name, sipUrl and callId are passed through unvalidated. Any of them may be null or empty
+        /// when the caller's identity is unknown.
         /// </summary>
-        public void OnNotifyLineCallerID(int line, string name, string number, string address) {
+        public void OnNotifyLineCallerID(int line, string name, string sipUrl, string callId) {
             if ((this.m_OnNotifyLineCallerIDDelegate != null)) {
-                this.m_OnNotifyLineCallerIDDelegate(line, name, number, address);
+                this.m_OnNotifyLineCallerIDDelegate(line, name, sipUrl, callId);
                 return;
             }
         }
-        public void OnNotifyRequestLineSelect(int line, bool select) {
+        public void OnNotifyRequestLineSelect(int line, bool fromRemoteControl) {
             if ((this.m_OnNotifyRequestLineSelectDelegate != null)) {
-                this.m_OnNotifyRequestLineSelectDelegate(line, select);
+                this.m_OnNotifyRequestLineSelectDelegate(line, fromRemoteControl);
                 return;
             }
         }
@@ -261,11 +261,12 @@ namespace ValtaVio {
             }
         }
         /// <summary>
-        /// code and flag are raw values from the control, and only the handler gives them meaning.
+        /// proxyId and popToTop are raw values from the control, and only the handler gives them
+        /// meaning.
         /// </summary>
-        public void OnNotifyLineState(int line, int code, ESIPConnectionState state, bool flag) {
+        public void OnNotifyLineState(int line, int proxyId, ESIPConnectionState state, bool popToTop) {
             if ((this.m_OnNotifyLineStateDelegate != null)) {
-                this.m_OnNotifyLineStateDelegate(line, code, state, flag);
+                this.m_OnNotifyLineStateDelegate(line, proxyId, state, popToTop);
                 return;
             }
         }

@@ -13,106 +13,106 @@ namespace SKYPEAPILib
     public interface _IAccessEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void BinaryTransferError(string a, string b);
+        void BinaryTransferError(string id, string text);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void BinaryTransferEnd(string a, ref Array b);
+        void BinaryTransferEnd(string id, ref Array data);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void BinaryTransferData(string a, int b, int c);
+        void BinaryTransferData(string id, int b, int c);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void BinaryTransferStart(string a, int b);
+        void BinaryTransferStart(string id, int b);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ContactFocused(User a);
+        void ContactFocused(User user);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void AppStreamClosed(App2App a, App2AppStream b);
+        void AppStreamClosed(App2App application, App2AppStream stream);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void AppDatagramReceived(App2AppStream a, string b);
+        void AppDatagramReceived(App2AppStream stream, string text);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void AppDataReceived(App2AppStream a, string b);
+        void AppDataReceived(App2AppStream stream, string text);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void AppStreamOpened(App2App a, App2AppStream b);
+        void AppStreamOpened(App2App application, App2AppStream stream);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void AppConnecting(App2App a, UserCollection b);
+        void AppConnecting(App2App application, UserCollection users);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void IncomingDTMF(Call a, string b);
+        void IncomingDTMF(Call call, string code);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ChatMessageSent(ChatMessage a);
+        void ChatMessageSent(ChatMessage message);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ChatMessageReceived(ChatMessage a);
+        void ChatMessageReceived(ChatMessage message);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnlineStatusChanged(User a, SkypeOnlineStatus b);
+        void OnlineStatusChanged(User user, SkypeOnlineStatus status);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Error(int a, string b);
+        void Error(int code, string text);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void IMHistoryChanged();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void CallHistoryChanged();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void APIStatusChanged(SkypeAPIAttachmentStatus a);
+        void APIStatusChanged(SkypeAPIAttachmentStatus status);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void MessageSent(Message a);
+        void MessageSent(Message message);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void MessageReceived(Message a);
+        void MessageReceived(Message message);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ConnectionStatusChanged(SkypeConnectionStatus a);
+        void ConnectionStatusChanged(SkypeConnectionStatus status);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void MuteChanged(bool a);
+        void MuteChanged(bool mute);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void UserStatusChanged(SkypeOnlineStatus a);
+        void UserStatusChanged(SkypeOnlineStatus status);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Command(string a);
+        void Command(string command);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void CallStatusChanged(Call a, SkypeCallProgress b);
+        void CallStatusChanged(Call call, SkypeCallProgress progress);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Result(string a);
+        void Result(string result);
     }
 
     /// <summary>
     /// One delegate per _IAccessEvents method, with the same arguments in the same order.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _IAccessEvents_BinaryTransferErrorEventHandler(string a, string b);
+    public delegate void _IAccessEvents_BinaryTransferErrorEventHandler(string id, string text);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_BinaryTransferEndEventHandler(string a, ref Array b);
+    public delegate void _IAccessEvents_BinaryTransferEndEventHandler(string id, ref Array data);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_BinaryTransferDataEventHandler(string a, int b, int c);
+    public delegate void _IAccessEvents_BinaryTransferDataEventHandler(string id, int b, int c);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_BinaryTransferStartEventHandler(string a, int b);
+    public delegate void _IAccessEvents_BinaryTransferStartEventHandler(string id, int b);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_ContactFocusedEventHandler(User a);
+    public delegate void _IAccessEvents_ContactFocusedEventHandler(User user);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_AppStreamClosedEventHandler(App2App a, App2AppStream b);
+    public delegate void _IAccessEvents_AppStreamClosedEventHandler(App2App application, App2AppStream stream);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_AppDatagramReceivedEventHandler(App2AppStream a, string b);
+    public delegate void _IAccessEvents_AppDatagramReceivedEventHandler(App2AppStream stream, string text);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_AppDataReceivedEventHandler(App2AppStream a, string b);
+    public delegate void _IAccessEvents_AppDataReceivedEventHandler(App2AppStream stream, string text);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_AppStreamOpenedEventHandler(App2App a, App2AppStream b);
+    public delegate void _IAccessEvents_AppStreamOpenedEventHandler(App2App application, App2AppStream stream);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_AppConnectingEventHandler(App2App a, UserCollection b);
+    public delegate void _IAccessEvents_AppConnectingEventHandler(App2App application, UserCollection users);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_IncomingDTMFEventHandler(Call a, string b);
+    public delegate void _IAccessEvents_IncomingDTMFEventHandler(Call call, string code);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_ChatMessageSentEventHandler(ChatMessage a);
+    public delegate void _IAccessEvents_ChatMessageSentEventHandler(ChatMessage message);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_ChatMessageReceivedEventHandler(ChatMessage a);
+    public delegate void _IAccessEvents_ChatMessageReceivedEventHandler(ChatMessage message);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_OnlineStatusChangedEventHandler(User a, SkypeOnlineStatus b);
+    public delegate void _IAccessEvents_OnlineStatusChangedEventHandler(User user, SkypeOnlineStatus status);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_ErrorEventHandler(int a, string b);
+    public delegate void _IAccessEvents_ErrorEventHandler(int code, string text);
 
     [ComVisible(false)]
     public delegate void _IAccessEvents_IMHistoryChangedEventHandler();
@@ -121,31 +121,31 @@ namespace SKYPEAPILib
     public delegate void _IAccessEvents_CallHistoryChangedEventHandler();
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_APIStatusChangedEventHandler(SkypeAPIAttachmentStatus a);
+    public delegate void _IAccessEvents_APIStatusChangedEventHandler(SkypeAPIAttachmentStatus status);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_MessageSentEventHandler(Message a);
+    public delegate void _IAccessEvents_MessageSentEventHandler(Message message);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_MessageReceivedEventHandler(Message a);
+    public delegate void _IAccessEvents_MessageReceivedEventHandler(Message message);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_ConnectionStatusChangedEventHandler(SkypeConnectionStatus a);
+    public delegate void _IAccessEvents_ConnectionStatusChangedEventHandler(SkypeConnectionStatus status);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_MuteChangedEventHandler(bool a);
+    public delegate void _IAccessEvents_MuteChangedEventHandler(bool mute);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_UserStatusChangedEventHandler(SkypeOnlineStatus a);
+    public delegate void _IAccessEvents_UserStatusChangedEventHandler(SkypeOnlineStatus status);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_CommandEventHandler(string a);
+    public delegate void _IAccessEvents_CommandEventHandler(string command);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_CallStatusChangedEventHandler(Call a, SkypeCallProgress b);
+    public delegate void _IAccessEvents_CallStatusChangedEventHandler(Call call, SkypeCallProgress progress);
 
     [ComVisible(false)]
-    public delegate void _IAccessEvents_ResultEventHandler(string a);
+    public delegate void _IAccessEvents_ResultEventHandler(string result);
 
     /// <summary>
     /// .NET events for the client's notifications, one per _IAccessEvents method. Adding a handler

@@ -81,97 +81,97 @@ public sealed class _IAccessEvents_SinkHelper : _IAccessEvents {
         m_ResultDelegate = null;
     }
 
-    public void BinaryTransferError(string a, string b) {
+    public void BinaryTransferError(string id, string text) {
         // The null check means a callback with no handler returns at once and never throws
         // NullReferenceException back across the COM boundary. The field is read twice, so
         // clearing it on another thread between the check and the call is not guarded against.
         if(m_BinaryTransferErrorDelegate is not null) {
-            m_BinaryTransferErrorDelegate(a, b);
+            m_BinaryTransferErrorDelegate(id, text);
         }
     }
 
     /// <summary>
-    /// The array is passed by reference. If the handler reassigns b, the new array replaces the
+    /// The array is passed by reference. If the handler reassigns data, the new array replaces the
     /// local parameter, and the marshaler may hand it back to the COM caller.
     /// </summary>
-    public void BinaryTransferEnd(string a, ref Array b) {
+    public void BinaryTransferEnd(string id, ref Array data) {
         if(m_BinaryTransferEndDelegate is not null) {
-            m_BinaryTransferEndDelegate(a, ref b);
+            m_BinaryTransferEndDelegate(id, ref data);
         }
     }
 
     /// <summary>
     /// The two integers are forwarded unchanged, with no range or sign check made here.
     /// </summary>
-    public void BinaryTransferData(string a, int b, int c) {
+    public void BinaryTransferData(string id, int b, int c) {
         if(m_BinaryTransferDataDelegate is not null) {
-            m_BinaryTransferDataDelegate(a, b, c);
+            m_BinaryTransferDataDelegate(id, b, c);
         }
     }
 
-    public void BinaryTransferStart(string a, int b) {
+    public void BinaryTransferStart(string id, int b) {
         if(m_BinaryTransferStartDelegate is not null) {
-            m_BinaryTransferStartDelegate(a, b);
+            m_BinaryTransferStartDelegate(id, b);
         }
     }
 
-    public void ContactFocused(User a) {
+    public void ContactFocused(User user) {
         if(m_ContactFocusedDelegate is not null) {
-            m_ContactFocusedDelegate(a);
+            m_ContactFocusedDelegate(user);
         }
     }
 
-    public void AppStreamClosed(App2App a, App2AppStream b) {
+    public void AppStreamClosed(App2App application, App2AppStream stream) {
         if(m_AppStreamClosedDelegate is not null) {
-            m_AppStreamClosedDelegate(a, b);
+            m_AppStreamClosedDelegate(application, stream);
         }
     }
 
-    public void AppDatagramReceived(App2AppStream a, string b) {
+    public void AppDatagramReceived(App2AppStream stream, string text) {
         if(m_AppDatagramReceivedDelegate is not null) {
-            m_AppDatagramReceivedDelegate(a, b);
+            m_AppDatagramReceivedDelegate(stream, text);
         }
     }
 
-    public void AppDataReceived(App2AppStream a, string b) {
+    public void AppDataReceived(App2AppStream stream, string text) {
         if(m_AppDataReceivedDelegate is not null) {
-            m_AppDataReceivedDelegate(a, b);
+            m_AppDataReceivedDelegate(stream, text);
         }
     }
 
-    public void AppStreamOpened(App2App a, App2AppStream b) {
+    public void AppStreamOpened(App2App application, App2AppStream stream) {
         if(m_AppStreamOpenedDelegate is not null) {
-            m_AppStreamOpenedDelegate(a, b);
+            m_AppStreamOpenedDelegate(application, stream);
         }
     }
 
-    public void AppConnecting(App2App a, UserCollection b) {
+    public void AppConnecting(App2App application, UserCollection users) {
         if(m_AppConnectingDelegate is not null) {
-            m_AppConnectingDelegate(a, b);
+            m_AppConnectingDelegate(application, users);
         }
     }
 
-    public void IncomingDTMF(Call a, string b) {
+    public void IncomingDTMF(Call call, string code) {
         if(m_IncomingDTMFDelegate is not null) {
-            m_IncomingDTMFDelegate(a, b);
+            m_IncomingDTMFDelegate(call, code);
         }
     }
 
-    public void ChatMessageSent(ChatMessage a) {
+    public void ChatMessageSent(ChatMessage message) {
         if(m_ChatMessageSentDelegate is not null) {
-            m_ChatMessageSentDelegate(a);
+            m_ChatMessageSentDelegate(message);
         }
     }
 
-    public void ChatMessageReceived(ChatMessage a) {
+    public void ChatMessageReceived(ChatMessage message) {
         if(m_ChatMessageReceivedDelegate is not null) {
-            m_ChatMessageReceivedDelegate(a);
+            m_ChatMessageReceivedDelegate(message);
         }
     }
 
-    public void OnlineStatusChanged(User a, SkypeOnlineStatus b) {
+    public void OnlineStatusChanged(User user, SkypeOnlineStatus status) {
         if(m_OnlineStatusChangedDelegate is not null) {
-            m_OnlineStatusChangedDelegate(a, b);
+            m_OnlineStatusChangedDelegate(user, status);
         }
     }
 
@@ -179,9 +179,9 @@ public sealed class _IAccessEvents_SinkHelper : _IAccessEvents {
     /// The error code and text are only forwarded. An exception thrown by the handler propagates
     /// out of this method to the COM caller, where it surfaces as a failure HRESULT.
     /// </summary>
-    public void Error(int a, string b) {
+    public void Error(int code, string text) {
         if(m_ErrorDelegate is not null) {
-            m_ErrorDelegate(a, b);
+            m_ErrorDelegate(code, text);
         }
     }
 
@@ -207,48 +207,48 @@ public sealed class _IAccessEvents_SinkHelper : _IAccessEvents {
     /// Attachment status arrives as an enum value. Values outside the declared members are still
     /// passed through, because C# enums do not restrict their range.
     /// </summary>
-    public void APIStatusChanged(SkypeAPIAttachmentStatus a) {
+    public void APIStatusChanged(SkypeAPIAttachmentStatus status) {
         if(m_APIStatusChangedDelegate is not null) {
-            m_APIStatusChangedDelegate(a);
+            m_APIStatusChangedDelegate(status);
         }
     }
 
-    public void MessageSent(Message a) {
+    public void MessageSent(Message message) {
         if(m_MessageSentDelegate is not null) {
-            m_MessageSentDelegate(a);
+            m_MessageSentDelegate(message);
         }
     }
 
-    public void MessageReceived(Message a) {
+    public void MessageReceived(Message message) {
         if(m_MessageReceivedDelegate is not null) {
-            m_MessageReceivedDelegate(a);
+            m_MessageReceivedDelegate(message);
         }
     }
 
-    public void ConnectionStatusChanged(SkypeConnectionStatus a) {
+    public void ConnectionStatusChanged(SkypeConnectionStatus status) {
         if(m_ConnectionStatusChangedDelegate is not null) {
-            m_ConnectionStatusChangedDelegate(a);
+            m_ConnectionStatusChangedDelegate(status);
         }
     }
 
     /// <summary>
     /// The new mute state is forwarded as a plain bool.
     /// </summary>
-    public void MuteChanged(bool a) {
+    public void MuteChanged(bool mute) {
         if(m_MuteChangedDelegate is not null) {
-            m_MuteChangedDelegate(a);
+            m_MuteChangedDelegate(mute);
         }
     }
 
-    public void UserStatusChanged(SkypeOnlineStatus a) {
+    public void UserStatusChanged(SkypeOnlineStatus status) {
         if(m_UserStatusChangedDelegate is not null) {
-            m_UserStatusChangedDelegate(a);
+            m_UserStatusChangedDelegate(status);
         }
     }
 
-    public void Command(string a) {
+    public void Command(string command) {
         if(m_CommandDelegate is not null) {
-            m_CommandDelegate(a);
+            m_CommandDelegate(command);
         }
     }
 
@@ -256,15 +256,15 @@ public sealed class _IAccessEvents_SinkHelper : _IAccessEvents {
     /// Both the call object and its progress value go to the handler together, so it never has to
     /// look up the call separately.
     /// </summary>
-    public void CallStatusChanged(Call a, SkypeCallProgress b) {
+    public void CallStatusChanged(Call call, SkypeCallProgress progress) {
         if(m_CallStatusChangedDelegate is not null) {
-            m_CallStatusChangedDelegate(a, b);
+            m_CallStatusChangedDelegate(call, progress);
         }
     }
 
-    public void Result(string a) {
+    public void Result(string result) {
         if(m_ResultDelegate is not null) {
-            m_ResultDelegate(a);
+            m_ResultDelegate(result);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace SKYPEAPILib
     /// COM class with no managed body: every call goes through the registered server, so the GUID
     /// must match the server's registration or creating the class fails.
     /// </summary>
-    [ComImport, TypeLibType(2), Guid("286E51B7-1E50-4B7A-B29C-77E1630CA583"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("286E51B7-1E50-4B7A-B29C-77E1630CA583"), ClassInterface(ClassInterfaceType.None)]
     public class ConversionClass : IConversion, Conversion
     {
         /// <summary>

@@ -5,10 +5,10 @@ namespace SKYPEAPILib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x1040 marks a dual interface, so calls can bind early through the vtable;
+    /// TypeLibType FDual marks a dual interface, so calls can bind early through the vtable;
     /// member order must therefore match the type library.
     /// </summary>
-    [ComImport, Guid("E4849865-A6B4-432D-83DE-BA1818592354"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("E4849865-A6B4-432D-83DE-BA1818592354"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAccess
     {
         /// <summary>

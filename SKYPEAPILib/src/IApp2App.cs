@@ -7,7 +7,7 @@ namespace SKYPEAPILib
     /// <summary>
     /// Dual interface like IAccess, so declaration order has to match the vtable.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("341BD9D3-F467-4D91-8CF0-C2DAD34D9C5F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("341BD9D3-F467-4D91-8CF0-C2DAD34D9C5F")]
     public interface IApp2App
     {
         /// <summary>

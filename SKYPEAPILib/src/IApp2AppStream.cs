@@ -8,7 +8,7 @@ namespace SKYPEAPILib
     /// Stream members are bound by DispId; ids 4 and 5 are not declared, so the numbering jumps to
     /// 6.
     /// </summary>
-    [ComImport, Guid("62F00365-EB1A-4CFB-BC54-1F3227407BD7"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("62F00365-EB1A-4CFB-BC54-1F3227407BD7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IApp2AppStream
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

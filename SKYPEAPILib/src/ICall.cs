@@ -4,7 +4,7 @@ namespace SKYPEAPILib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("A2D80C56-C398-4AAD-BE4C-F956B2E8EECD"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("A2D80C56-C398-4AAD-BE4C-F956B2E8EECD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICall
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace SKYPEAPILib
     /// <summary>
     /// Dual interface that also plugs into foreach through IEnumerable.
     /// </summary>
-    [ComImport, Guid("CF3EF906-D8CC-4554-8BA8-6272EA21A96C"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("CF3EF906-D8CC-4554-8BA8-6272EA21A96C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICallCollection : IEnumerable
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace SKYPEAPILib
         /// managed IEnumerator. The marshaler's assembly reference must resolve at run time or
         /// enumeration throws.
         /// </summary>
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler,
             MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

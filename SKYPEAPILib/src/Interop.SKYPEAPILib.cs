@@ -353,13 +353,13 @@ namespace SKYPEAPILib {
     }
     
     /// <summary>
-    /// Dual interface (TypeLibType 4160). For ComImport interfaces the order of declarations fixes
+    /// Dual interface (TypeLibType FDual). For ComImport interfaces the order of declarations fixes
     /// the vtable slots, so members must not be reordered or inserted here; otherwise early-bound
     /// calls would reach the wrong method. Each DispId must equal the one the COM server publishes.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C58CF2D0-DAA3-4F2E-BC77-0B7CFC282F7B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IChat {
         
         /// <summary>
@@ -409,7 +409,7 @@ namespace SKYPEAPILib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("487BBD6A-AB94-4238-8160-66AECEF8C2FD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IConversion {
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -509,7 +509,7 @@ namespace SKYPEAPILib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("88E683DA-7F3A-447D-BCF4-F756AF6CF213")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IVoiceMail {
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
@@ -519,7 +519,7 @@ namespace SKYPEAPILib {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F1F53B04-C32B-4426-82E3-5BD6511FDC54")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IProfile {
         
         /// <summary>
@@ -549,7 +549,7 @@ namespace SKYPEAPILib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("53FBEBAA-D5BD-40DC-B325-FE0ACAE89DAC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IUI {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -610,7 +610,7 @@ namespace SKYPEAPILib {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("168256F3-042E-4F61-86E2-F5BEA71AF8B2")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IChatCollection : System.Collections.IEnumerable {
         
         /// <summary>
@@ -631,7 +631,7 @@ namespace SKYPEAPILib {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("ABD0F424-5505-49D3-96C0-9EC9B144459E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IChatMessageCollection : System.Collections.IEnumerable {
         
         /// <summary>
@@ -650,7 +650,7 @@ namespace SKYPEAPILib {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("063F3E2D-6C4D-4499-95AF-E1142A87EF27")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IMessageCollection : System.Collections.IEnumerable {
         
         /// <summary>
@@ -668,7 +668,7 @@ namespace SKYPEAPILib {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("94BF0713-A461-443A-955F-EC789C7E29E3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IUserCollection : System.Collections.IEnumerable {
         
         /// <summary>
@@ -686,7 +686,7 @@ namespace SKYPEAPILib {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B5267FCD-CD4B-4D87-B7F5-12541600F370")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IVoiceMailCollection : System.Collections.IEnumerable {
         
         /// <summary>
@@ -728,12 +728,12 @@ namespace SKYPEAPILib {
     }
     
     /// <summary>
-    /// TypeLibType flag 2 marks the class as creatable. The interfaces use 4160, which combines the
-    /// dual and dispatchable flags. Both values must match the type library.
+    /// TypeLibType FCanCreate marks the class as creatable. The interfaces are marked dual and
+    /// dispatchable. Both values must match the type library.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5E44580A-C478-44A9-801C-967B7276ACD3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ProfileClass : IProfile, Profile {
         

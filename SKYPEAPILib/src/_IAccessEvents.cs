@@ -9,7 +9,7 @@ namespace SKYPEAPILib
     /// _IAccessEvents_EventProvider asks the connection-point container for, and the argument lists
     /// are those _IAccessEvents_SinkHelper implements.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("A16E4F51-4143-4DB4-8D7C-C7B55A716D5A"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("A16E4F51-4143-4DB4-8D7C-C7B55A716D5A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IAccessEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -152,7 +152,7 @@ namespace SKYPEAPILib
     /// on a COM object goes through the provider named here, which advises a sink on the object's
     /// connection point.
     /// </summary>
-    [ComEventInterface(typeof(_IAccessEvents), typeof(_IAccessEvents_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    [ComEventInterface(typeof(_IAccessEvents), typeof(_IAccessEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IAccessEvents_Event
     {
         event _IAccessEvents_BinaryTransferErrorEventHandler BinaryTransferError;

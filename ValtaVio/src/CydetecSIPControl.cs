@@ -16,7 +16,7 @@ namespace ValtaVio
     /// a handler on a COM object goes through the provider named here, which advises a sink on the
     /// object's connection point.
     /// </summary>
-    [ComEventInterface(typeof(ICydetecSIPControlEvents), typeof(ICydetecSIPControlEvents_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    [ComEventInterface(typeof(ICydetecSIPControlEvents), typeof(ICydetecSIPControlEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ICydetecSIPControlEvents_Event
     {
         event ICydetecSIPControlEvents_OnNotifyLineStateEventHandler OnNotifyLineState;

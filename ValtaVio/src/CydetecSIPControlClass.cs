@@ -6,7 +6,7 @@ namespace ValtaVio {
     // CydetecSIPControlClass
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("398DA293-F77C-45AB-8F5C-F87A19D85015")]
-    [TypeLibType(34)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("ValtaVio.ICydetecSIPControlEvents\0\0")]
     [ComImport]
     public class CydetecSIPControlClass : ICydetecSIPControl, CydetecSIPControl, ICydetecSIPControlEvents_Event {

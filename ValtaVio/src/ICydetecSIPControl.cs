@@ -5,10 +5,10 @@ namespace ValtaVio
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Outgoing control interface; TypeLibType 0x1040 marks it dispatchable, and the engine
+    /// Outgoing control interface; TypeLibType marks it dual and dispatchable, and the engine
     /// resolves each call by its DispId.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("549EDA9A-9953-49D4-88A4-A529799AC4B4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("549EDA9A-9953-49D4-88A4-A529799AC4B4")]
     public interface ICydetecSIPControl
     {
         /// <summary>

@@ -5,14 +5,14 @@ namespace ValtaVio
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Event (source) interface the engine calls back into; InterfaceType 2 makes it a pure
+    /// Event (source) interface the engine calls back into; InterfaceIsIDispatch makes it a pure
     /// dispinterface, so the engine finds each handler by its DispId, not by its place in this
     /// list.
     /// </summary>
     [ComImport, 
-    TypeLibType((short) 0x1000), 
+    TypeLibType(TypeLibTypeFlags.FDispatchable), 
     Guid("77818BF7-F045-45A1-A857-1755F746B0B9"), 
-    InterfaceType((short) 2)]
+    InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICydetecSIPControlEvents
     {
         /// <summary>

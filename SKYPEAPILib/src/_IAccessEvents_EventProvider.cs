@@ -42,11 +42,10 @@ namespace SKYPEAPILib
 		void Init()
 		{
 			UCOMIConnectionPoint oConnectionPoint = null;
-			// FindConnectionPoint looks up the outgoing interface by this identifier. The bytes
-			// must stay exactly as they are, or a different interface is requested.
-			Guid g_IAccessEvents = new Guid(new byte[] { 0x51, 0x4F, 0x6E, 0xA1, 0x43, 0x41, 0xB4, 0x4D, 0x8D, 0x7C, 0xC7, 0xB5, 0x5A, 0x71, 0x6D, 0x5A });
+			// FindConnectionPoint looks up the outgoing interface by its identifier.
+			Guid g_IAccessEvents = typeof(_IAccessEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref(g_IAccessEvents), out(oConnectionPoint));
-			m_ConnectionPoint = (UCOMIConnectionPoint)oConnectionPoint;
+			m_ConnectionPoint = oConnectionPoint;
 			// The list starts empty each time Init runs, so helpers from an earlier connection
 			// point are never reused.
 			m_aEventSinkHelpers = new ArrayList();

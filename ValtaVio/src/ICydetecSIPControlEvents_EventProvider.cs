@@ -30,14 +30,13 @@ namespace ValtaVio
         private void Init()
         {
             System.Runtime.InteropServices.UCOMIConnectionPoint cpoint = null;
-            System.Guid guidEvent;
-            // These 16 bytes form the interface ID that FindConnectionPoint searches for, in Guid
-            // byte-array order. Changing any byte selects a different connection point, or none.
-            guidEvent = new System.Guid(new byte[] { 247, 139, 129, 119, 69, 240, 161, 69, 168, 87, 23, 85, 247, 70, 176, 185 });
+            // FindConnectionPoint searches for the connection point of the notification interface
+            // by that interface's ID.
+            System.Guid guidEvent = typeof(ICydetecSIPControlEvents).GUID;
             // A failing HRESULT here surfaces as a COMException. Init then stops before assigning
             // either field, so m_ConnectionPoint stays null and the next add repeats the lookup.
             m_ConnectionPointContainer.FindConnectionPoint(ref guidEvent, out cpoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)cpoint);
+            m_ConnectionPoint = cpoint;
             // Any earlier list is replaced. That is harmless because Init only runs while
             // m_ConnectionPoint is null, and every path that sets it null also drops the list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -874,7 +874,7 @@ namespace AxValtaVio
                 // until this succeeds, no event on this class ever fires.
                 cookie = new AxHost.ConnectionPointCookie(this.ocx, eventMulticaster, typeof(ICydetecSIPControlEvents));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -891,7 +891,7 @@ namespace AxValtaVio
                 // not leave this method.
                 cookie.Disconnect();
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -909,7 +909,7 @@ namespace AxValtaVio
                 // control.
                 ocx = ((ICydetecSIPControl)(this.GetOcx()));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }

@@ -273,9 +273,9 @@ namespace Stubs
             ringtoneFileNames[Tone] = FileName;
         }
 
-        public void set_AvatarFileName(int index, string p1)
+        public void set_AvatarFileName(int index, string FileName)
         {
-            AvatarFileNames[index] = p1;
+            AvatarFileNames[index] = FileName;
         }
     }
 }
